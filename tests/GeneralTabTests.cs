@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SpoilerListGenerator;
 using Xunit;
@@ -62,6 +65,71 @@ public class GeneralTabTests
 			Movie Movie = (Movie)Movies.Items[0].Tag;
 			Assert.Equal("160", Movie.Params["%Video@Width%"]);
 			Assert.Equal("AVC", Movie.Params["%Video@Format%"]);
+		}
+	}
+
+	[Fact]
+	public void PastedLinksPairWithMoviesInListOrder()
+	{
+		using (FormMain Form = FormReach.Start())
+		{
+			string Sample = Path.Combine(FormReach.Data, "sample.mp4");
+			List<Movie> Movies = Form.Get<List<Movie>>("Movies");
+			Form.Drop(Sample);
+			Clipboard.SetText("see http://h/1.jpg and https://h/2.png");
+			Form.Call("buttonPasteURL_Click", null, EventArgs.Empty);
+			Form.Drop(Sample);
+			Assert.Equal(2, Movies.Count);
+			Assert.Equal("http://h/1.jpg", Movies[0].ScreenListURL);
+			Assert.Equal("sample.mp4", Movies[1].FileName);
+			Assert.Equal("https://h/2.png", Movies[1].ScreenListURL);
+			Form.Get<CheckBox>("checkBoxAcceptOnlyLinks").Checked = false;
+			Movies.Clear();
+			Form.Call("buttonPasteURL_Click", null, EventArgs.Empty);
+			Assert.Equal(new[] { "see", "http://h/1.jpg", "and", "https://h/2.png" }, Movies.Select(m => m.ScreenListURL));
+		}
+	}
+
+	[Fact]
+	public void ClearRemovesTheSelectedMovieOrAll()
+	{
+		using (FormMain Form = FormReach.Start())
+		{
+			Form.Show();
+			string Sample = Path.Combine(FormReach.Data, "sample.mp4");
+			Form.Drop(Sample, Sample);
+			ListView Movies = Form.Get<ListView>("listViewMovies");
+			Movie Second = (Movie)Movies.Items[1].Tag;
+			Movies.Items[0].Selected = true;
+			Form.Call("buttonClear_Click", null, EventArgs.Empty);
+			Assert.Equal(new[] { Second }, Form.Get<List<Movie>>("Movies"));
+			Form.Get<TextBox>("textBoxResult").Text = "old";
+			Form.Call("buttonClear_Click", null, EventArgs.Empty);
+			Assert.Empty(Form.Get<List<Movie>>("Movies"));
+			Assert.Empty(Movies.Items);
+			Assert.Equal("", Form.Get<TextBox>("textBoxResult").Text);
+		}
+	}
+
+	[Fact]
+	public void DoubleClickEditsTheLinkInPlace()
+	{
+		using (FormMain Form = FormReach.Start())
+		{
+			Form.Show();
+			Form.Drop(Path.Combine(FormReach.Data, "sample.mp4"));
+			Clipboard.SetText("http://h/1.jpg");
+			Form.Call("buttonPasteURL_Click", null, EventArgs.Empty);
+			ListView Movies = Form.Get<ListView>("listViewMovies");
+			Rectangle Cell = Movies.Items[0].SubItems[6].Bounds;
+			Form.Call("listViewMovies_MouseDoubleClick", Movies, new MouseEventArgs(MouseButtons.Left, 2, Cell.X + 2, Cell.Y + 2, 0));
+			TextBox Editor = Movies.Controls.OfType<TextBox>().Single();
+			Assert.Equal("http://h/1.jpg", Editor.Text);
+			Editor.Text = "http://h/2.png";
+			Form.Get<CheckBox>("checkBoxCenterAlign").Focus();
+			Application.DoEvents();
+			Assert.Equal("http://h/2.png", Movies.Items[0].SubItems[6].Text);
+			Assert.Equal("http://h/2.png", ((Movie)Movies.Items[0].Tag).ScreenListURL);
 		}
 	}
 }
