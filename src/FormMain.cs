@@ -66,10 +66,10 @@ namespace SpoilerListGenerator
 			MediaInfo MI = new MediaInfo();
 			// A return of 0 means MediaInfo could not open the file, and the file is skipped.
 			if (MI.Open(File) == 0)
-			{ return; }
+			{ MI.Close(); return; }
 			// Files with no video stream, such as audio or images, are ignored.
 			if (string.IsNullOrEmpty(MI.Get(StreamKind.Video,0,0)))
-			{ return; }
+			{ MI.Close(); return; }
 			// Called only after both checks pass, so a rejected file never leaves an empty entry
 			// in Movies.
 			Movie Movie = GetMovie(true);
@@ -109,6 +109,7 @@ namespace SpoilerListGenerator
 
 			Movie.Width = MI.Get(StreamKind.Video, 0, "Width");
 			Movie.Height = MI.Get(StreamKind.Video, 0, "Height");
+			MI.Close();
 		}
 
 		private void UpdateMovies()

@@ -32,6 +32,8 @@ namespace MediaInfoLib
 		private static extern IntPtr MediaInfoA_GetI(IntPtr Handle, IntPtr StreamKind, IntPtr StreamNumber, IntPtr Parameter, IntPtr KindOfInfo);
 		[DllImport(Library)]
 		private static extern IntPtr MediaInfoA_Get(IntPtr Handle, IntPtr StreamKind, IntPtr StreamNumber, string Parameter, IntPtr KindOfInfo, IntPtr KindOfSearch);
+		[DllImport(Library)]
+		private static extern void MediaInfoA_Delete(IntPtr Handle);
 
 		private IntPtr Handle;
 
@@ -60,6 +62,13 @@ namespace MediaInfoLib
 		public string Get(StreamKind StreamKind, int StreamNumber, string Parameter)
 		{
 			return Marshal.PtrToStringAnsi(MediaInfoA_Get(Handle, (IntPtr)StreamKind, (IntPtr)StreamNumber, Parameter, (IntPtr)InfoKind.Text, (IntPtr)InfoKind.Name));
+		}
+
+		// Closes the file and frees the library's handle; the object is not used after it.
+		public void Close()
+		{
+			MediaInfoA_Delete(Handle);
+			Handle = IntPtr.Zero;
 		}
 	}
 }
