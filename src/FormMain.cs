@@ -77,11 +77,11 @@ namespace SpoilerListGenerator
 			{
 				if (!string.IsNullOrEmpty(MI.Get(Kind,0,0)))
 				{
-					// The value at index 0 of the first stream is taken as the stream count for
-					// this kind. Each stream then adds keys like "%Video@Width%", which the
-					// template replaces as they are.
-					int Streams = Convert.ToInt32(MI.Get(Kind,0,0));
-					for (int i = 0; i < Streams; i++ )
+					// The value at index 0 of the first stream is the number of its parameters.
+					// Each parameter then adds keys like "%Video@Width%", which the template
+					// replaces as they are.
+					int ParamCount = Convert.ToInt32(MI.Get(Kind,0,0));
+					for (int i = 0; i < ParamCount; i++ )
 					{
 						string Name = string.Format("%{0}@{1}%", Kind.ToString(), MI.Get(Kind,0,i,MediaInfoLib.InfoKind.Name));
 						string Value = MI.Get(Kind, 0, i, MediaInfoLib.InfoKind.Text);
