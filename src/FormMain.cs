@@ -366,7 +366,7 @@ namespace SpoilerListGenerator
 		private void buttonUnbend_Click(object sender, EventArgs e)
 		{
 			MatchCollection mc = Regex.Matches(textBoxOriginal.Text, @"https?://(\w|[/.\-?=&])*");
-			string Result = "", Error = "";
+			string Result = "", UnbendLinks = "";
 			string s = textBoxOriginal.Text;
 			foreach (Match m in mc)
 			{
@@ -375,7 +375,7 @@ namespace SpoilerListGenerator
 				bool IsPage = false;
 				// Tries each link up to three times. Once all three fail, the link is listed with
 				// a "Cant download page" line. Pages that are not HTML add nothing. Each listed
-				// link gets exactly one line in Error, so the two outputs line up line by line.
+				// link gets exactly one line in UnbendLinks, so the two outputs line up line by line.
 				for (int trys = 0; ; )
 				{
 					try
@@ -390,7 +390,7 @@ namespace SpoilerListGenerator
 						if (++trys == 3)
 						{
 							Result += url + "\r\n";
-							Error += "Cant download page\r\n";
+							UnbendLinks += "Cant download page\r\n";
 							break;
 						}
 					}
@@ -427,7 +427,7 @@ namespace SpoilerListGenerator
 					ThumbURL = "Server not supported";
 				}
 
-				Error += ThumbURL + "\r\n";
+				UnbendLinks += ThumbURL + "\r\n";
 				if (checkBoxReplaceLinks.Checked)
 				{
 					// The original text is changed only when a direct jpg or png link was found,
@@ -438,7 +438,7 @@ namespace SpoilerListGenerator
 			}
 			textBoxOriginal.Text = s;
 			textBoxBendLinks.Text = Result;
-			textBoxUnbendLinks.Text = Error;
+			textBoxUnbendLinks.Text = UnbendLinks;
 			(tabControl2.SelectedTab.Controls[0] as TextBox).SelectAll();
 			tabControl2.SelectedTab.Controls[0].Focus();
 		}
